@@ -10,7 +10,7 @@ public class MutliFingersScreenTouch : MonoBehaviour
         HedgehogTeam.EasyTouch.EasyTouch.On_TouchStart += On_TouchStart;
     }
 
-    void OnDestroy()
+    void OnDisable()
     {
         HedgehogTeam.EasyTouch.EasyTouch.On_TouchStart -= On_TouchStart;
     }

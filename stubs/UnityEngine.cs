@@ -25,12 +25,13 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// Sends OnDestroy to the GameObject's behaviours and takes them out of the frame step.
+		/// Sends OnDisable and OnDestroy to the GameObject's behaviours and takes them out of the frame step.
 		/// </summary>
 		public static void Destroy(Object obj)
 		{
 			foreach (MonoBehaviour behaviour in ((GameObject)obj).components.OfType<MonoBehaviour>())
 			{
+				behaviour.enabled = false;
 				behaviour.Send("OnDestroy");
 				MonoBehaviour.live.Remove(behaviour);
 			}
@@ -94,8 +95,21 @@ namespace UnityEngine
 		/// The behaviours that the frame step drives, in the order they were added (the stand-in's own).
 		/// </summary>
 		public static readonly List<MonoBehaviour> live = new List<MonoBehaviour>();
-		bool started;
+		bool started, isEnabled;
 		List<Invocation> invocations;
+
+		/// <summary>
+		/// Sends OnEnable or OnDisable when it changes.
+		/// </summary>
+		public bool enabled
+		{
+			get => isEnabled;
+			set
+			{
+				if (value != isEnabled)
+					Send((isEnabled = value) ? "OnEnable" : "OnDisable");
+			}
+		}
 
 		class Invocation
 		{
@@ -138,11 +152,11 @@ namespace UnityEngine
 
 		internal void Enable()
 		{
-			started = false;
+			started = isEnabled = false;
 			invocations = new List<Invocation>();
 			live.Add(this);
 			Send("Awake");
-			Send("OnEnable");
+			enabled = true;
 		}
 	}
 

@@ -75,9 +75,13 @@ public class JobTests
 
 		EasyTouch.TouchStart(new Gesture { pickedObject = marker });
 		Assert.Equal(count + 1, MonoBehaviour.live.Count);
+		toucher.enabled = false;
+		toucher.enabled = true;
+		EasyTouch.TouchStart(new Gesture());
+		Assert.Equal(count + 2, MonoBehaviour.live.Count);
 		UnityEngine.Object.Destroy(toucher.gameObject);
 		EasyTouch.TouchStart(new Gesture());
-		Assert.Equal(count, MonoBehaviour.live.Count);
+		Assert.Equal(count + 1, MonoBehaviour.live.Count);
 	}
 
 	[Fact]
