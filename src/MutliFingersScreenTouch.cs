@@ -23,7 +23,7 @@ public class MutliFingersScreenTouch : MonoBehaviour
         {
             // The marker is placed five units from the camera along the touch ray.
             Vector3 pos = gesture.GetTouchToWorldPoint(5);
-            GameObject instance = GameObject.Instantiate(touchGameObject, pos, Quaternion.identity) as GameObject;
+            GameObject instance = GameObject.Instantiate(touchGameObject, pos, Quaternion.identity);
             instance.GetComponent<FingerTouch>().InitTouch(gesture.fingerIndex);
         }
     }

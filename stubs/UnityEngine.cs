@@ -15,13 +15,13 @@ namespace UnityEngine
 		/// <summary>
 		/// A new GameObject at position with a copy of each of the original's components.
 		/// </summary>
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
 		{
 			var copy = new GameObject();
 			copy.transform.position = position;
-			foreach (Component component in ((GameObject)original).components.Where(c => c is not Transform))
+			foreach (Component component in (original as GameObject).components.Where(c => c is not Transform))
 				copy.Attach((Component)component.MemberwiseClone());
-			return copy;
+			return (T)(Object)copy;
 		}
 
 		/// <summary>

@@ -42,7 +42,7 @@ public class JobTests
 
 		readerComponent.slider = new GameObject().AddComponent<Slider>();
 		readerComponent.slider.value = 0.7f;
-		var copy = (GameObject)UnityEngine.Object.Instantiate(reader, new Vector3(), Quaternion.identity);
+		var copy = UnityEngine.Object.Instantiate(reader, new Vector3(), Quaternion.identity);
 		Assert.Same(readerComponent.slider, copy.GetComponent<RCC_UISliderTextReader>().slider);
 		MonoBehaviour.Step(0.25f);
 		Assert.Equal("0.7", shown.text);
