@@ -1,5 +1,5 @@
-// The start: does the host's part. It builds one small scene from the game's scripts, feeds touches,
-// runs frames of 0.25 s through the engine stand-in's frame step and prints what each job did.
+// The example does the host's part: it builds one small scene from the game's scripts, feeds touches,
+// runs frames of 0.25 s through the engine stand-in's frame step and prints what each script did.
 using System.Linq;
 using HedgehogTeam.EasyTouch;
 using Invector.vCharacterController;

@@ -11,7 +11,7 @@ using Xunit;
 // The tests share the engine stand-in's static scene and time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests
+public class ScriptTests
 {
 	[Fact]
 	public void CamKeepsItsStartOffsetAndClosesHalfDeltaTimeOfTheGap()
